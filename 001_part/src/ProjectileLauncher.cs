@@ -15,10 +15,7 @@ public class ProjectileLauncher : MonoBehaviour
     {
         if (Input.GetKeyDown(KeyCode.Mouse1))
         {
-            Rigidbody missle;
-            missle = (Rigidbody)Instantiate(Missle, Spawn.position, Spawn.rotation);
-            // Spawn.forward is unit length, so speed 10 gives 10 units per second.
-            missle.velocity = Spawn.forward * (float)speed;
+            Fire();
         }
         // Aiming runs after firing, so a shot uses last frame's facing; a raycast miss keeps it.
         Camera main = Camera.main;
@@ -29,5 +26,13 @@ public class ProjectileLauncher : MonoBehaviour
             vector = hit.point;
             Spawn.transform.LookAt(vector);
         }
+    }
+
+    public virtual void Fire()
+    {
+        Rigidbody missle;
+        missle = (Rigidbody)Instantiate(Missle, Spawn.position, Spawn.rotation);
+        // Spawn.forward is unit length, so speed 10 gives 10 units per second.
+        missle.velocity = Spawn.forward * (float)speed;
     }
 }
