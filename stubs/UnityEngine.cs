@@ -6,8 +6,8 @@ using System;
 namespace UnityEngine;
 
 public class Object {
-	public static Object Instantiate (Object original, Vector3 position, Quaternion rotation) {
-		var copy = (Component)original.MemberwiseClone ();
+	public static T Instantiate<T> (T original, Vector3 position, Quaternion rotation) where T : Component {
+		var copy = (T)original.MemberwiseClone ();
 		copy.transform = new Transform { position = position, rotation = rotation };
 		return copy;
 	}

@@ -30,9 +30,8 @@ public class ProjectileLauncher : MonoBehaviour
 
     public virtual void Fire()
     {
-        Rigidbody missle;
-        missle = (Rigidbody)Instantiate(Missle, Spawn.position, Spawn.rotation);
+        Rigidbody missle = Instantiate(Missle, Spawn.position, Spawn.rotation);
         // Spawn.forward is unit length, so speed 10 gives 10 units per second.
-        missle.velocity = Spawn.forward * (float)speed;
+        missle.velocity = Spawn.forward * speed;
     }
 }
